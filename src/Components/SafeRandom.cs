@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Microsoft.VisualBasic.CompilerServices;
+
+internal sealed class IndexShuffler
+{
+    public static List<int> ShuffledIndices(int n)
+    {
+        var target_list = new List<int>();
+        var master_li = new System.Random();
+        int pos = 0;
+        while (pos < n)
+        {
+            target_list.Insert(new System.Random(master_li.Next() - pos).Next(pos), pos++);
+        }
+        return target_list;
+    }
+}

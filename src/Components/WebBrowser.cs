@@ -1,0 +1,81 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Diagnostics;
+using System.Windows.Forms;
+using CSlideVB.My.Resources;
+
+internal sealed class ProcessLauncher
+{
+    public static void OpenPath(string address)
+    {
+        try
+        {
+            Process.Start(address);
+            return;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+    public static void OpenHomepage()
+    {
+        try
+        {
+            Process.Start(Resources.Blog);
+            return;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+    public static void OpenWebQuery(string address)
+    {
+        try
+        {
+            System.Diagnostics.Process.Start(Resources.Google + address);
+            return;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+    public static void OpenForum()
+    {
+        try
+        {
+            System.Diagnostics.Process.Start(Resources.Translator_B);
+            return;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+    public static void OpenSearchQuery(string address)
+    {
+        try
+        {
+            System.Diagnostics.Process.Start(Resources.Yahoo + address);
+            return;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+    public static void OpenDocumentation()
+    {
+        try
+        {
+            System.Diagnostics.Process.Start(Resources.Translator_A);
+            return;
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
