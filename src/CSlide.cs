@@ -81,4 +81,11 @@ public sealed partial class MainForm
             MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
     }
+    private void ClearAutoPlayFolder()
+    {
+        foreach (string file in Directory.GetFiles(AutoPath))
+        {
+            File.Delete(file);
+        }
+    }
 }
