@@ -43,6 +43,7 @@ public sealed partial class MainForm
     public MainForm()
     {
         InitializeComponent();
+        fileTreeView.LoadDrives();
         cboTransition.SelectedIndex = 0;
         if (Preferences.GetBool("ReverseTreeView", true))
         {
@@ -87,5 +88,29 @@ public sealed partial class MainForm
         {
             File.Delete(file);
         }
+    }
+    private void menuItem13_Click(object sender, EventArgs e)
+    {
+        ProcessLauncher.OpenHomepage();
+    }
+    private void menuItem14_Click(object sender, EventArgs e)
+    {
+        ProcessLauncher.OpenForum();
+    }
+    private void menuItem15_Click(object sender, EventArgs e)
+    {
+        ProcessLauncher.OpenDocumentation();
+    }
+    private void menuItem16_Click(object sender, EventArgs e)
+    {
+        ProcessLauncher.OpenPath(fileTreeView.SelectedFullPath());
+    }
+    private void menuItem17_Click(object sender, EventArgs e)
+    {
+        ProcessLauncher.OpenWebQuery(fileTreeView.SelectedNode?.Text);
+    }
+    private void menuItem18_Click(object sender, EventArgs e)
+    {
+        ProcessLauncher.OpenSearchQuery(fileTreeView.SelectedNode?.Text);
     }
 }

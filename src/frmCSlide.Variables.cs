@@ -49,6 +49,7 @@ partial class MainForm : Form
     private ToolStripMenuItem menuItem18;
     private ToolStripMenuItem menuItem19;
     private ToolStripMenuItem cmdExpand;
+    private FileTreeView fileTreeView;
 
     protected override void Dispose(bool disposing)
     {

@@ -105,7 +105,7 @@ internal sealed class FileTreeView : TreeView
         e.Node.Nodes.Clear();
         try
         {
-            string[] sDirs = Directory.GetDirectories(SelectedFullPath());
+            string[] sDirs = Directory.GetDirectories(NodeFullPath(e.Node));
             Array.Sort(sDirs);
             if (isDriveLevelOnly && SelectedFullPath().Length == 3)
             {
