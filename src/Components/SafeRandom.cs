@@ -10,7 +10,7 @@ internal sealed class IndexShuffler
         int pos = 0;
         while (pos < n)
         {
-            target_list.Insert(new System.Random(master_li.Next() - pos).Next(pos), pos++);
+            target_list.Insert(new System.Random(master_li.Next() - pos).Next(pos + 1), pos++);
         }
         return target_list;
     }
