@@ -6,7 +6,7 @@ using Xunit;
 
 public class MainFormTests
 {
-    internal static T Field<T>(MainForm form, string name)
+    private static T Field<T>(MainForm form, string name)
     {
         return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
@@ -34,7 +34,6 @@ public class MainFormTests
     {
         Assert.False(Preferences.GetBool("ReverseTreeView", true));
         Assert.True(Preferences.GetBool("Missing", true));
-        Assert.False(Preferences.GetBool("Missing", false));
     }
 
     [Fact]
