@@ -81,11 +81,11 @@ internal sealed class FileTreeView : TreeView
                     if (drive.IsReady)
                     {
                         Nodes.Add(drive.Name.Substring(0, 2), drive.VolumeLabel + " " + drive.Name.Substring(0, 2) + " - ");
+                        i++;
                         if (Directory.GetDirectories(drive.Name.Substring(0, 3)).Length > 0)
                         {
-                            Nodes[i].Nodes.Add(string.Empty, string.Empty);
+                            Nodes[i - 1].Nodes.Add(string.Empty, string.Empty);
                         }
-                        i++;
                     }
                 }
                 catch
