@@ -89,27 +89,27 @@ public sealed partial class MainForm
             File.Delete(file);
         }
     }
-    private void menuItem13_Click(object sender, EventArgs e)
+    private void mnuHomepage_Click(object sender, EventArgs e)
     {
         ProcessLauncher.OpenHomepage();
     }
-    private void menuItem14_Click(object sender, EventArgs e)
+    private void mnuTranslatorB_Click(object sender, EventArgs e)
     {
-        ProcessLauncher.OpenForum();
+        ProcessLauncher.OpenTranslatorB();
     }
-    private void menuItem15_Click(object sender, EventArgs e)
+    private void mnuTranslatorA_Click(object sender, EventArgs e)
     {
-        ProcessLauncher.OpenDocumentation();
+        ProcessLauncher.OpenTranslatorA();
     }
-    private void menuItem16_Click(object sender, EventArgs e)
+    private void mnuOpen_Click(object sender, EventArgs e)
     {
         ProcessLauncher.OpenPath(fileTreeView.SelectedFullPath());
     }
-    private void menuItem17_Click(object sender, EventArgs e)
+    private void mnuGoogle_Click(object sender, EventArgs e)
     {
         ProcessLauncher.OpenWebQuery(fileTreeView.SelectedNode?.Text);
     }
-    private void menuItem18_Click(object sender, EventArgs e)
+    private void mnuYahoo_Click(object sender, EventArgs e)
     {
         ProcessLauncher.OpenSearchQuery(fileTreeView.SelectedNode?.Text);
     }

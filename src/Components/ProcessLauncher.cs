@@ -42,7 +42,7 @@ internal sealed class ProcessLauncher
             MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
-    public static void OpenForum()
+    public static void OpenTranslatorB()
     {
         try
         {
@@ -66,7 +66,7 @@ internal sealed class ProcessLauncher
             MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
-    public static void OpenDocumentation()
+    public static void OpenTranslatorA()
     {
         try
         {
