@@ -30,11 +30,11 @@ internal sealed class ProcessLauncher
             MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
-    public static void OpenWebQuery(string address)
+    public static void OpenWebQuery(string query)
     {
         try
         {
-            System.Diagnostics.Process.Start(Resources.Google + address);
+            System.Diagnostics.Process.Start(Resources.Google + query);
             return;
         }
         catch (Exception ex)
@@ -54,11 +54,11 @@ internal sealed class ProcessLauncher
             MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
-    public static void OpenSearchQuery(string address)
+    public static void OpenSearchQuery(string query)
     {
         try
         {
-            System.Diagnostics.Process.Start(Resources.Yahoo + address);
+            System.Diagnostics.Process.Start(Resources.Yahoo + query);
             return;
         }
         catch (Exception ex)
