@@ -16,8 +16,7 @@ internal sealed class FileTreeView : TreeView
         Font = new Font(new FontFamily("Microsoft Sans Serif"), 8.25f);
         HideSelection = false;
         LineColor = Color.Silver;
-        char temp = Path.DirectorySeparatorChar;
-        PathSeparator = temp.ToString();
+        PathSeparator = Path.DirectorySeparatorChar.ToString();
         ShowNodeToolTips = true;
         BeforeExpand += TreeView_BeforeExpand;
         AfterCollapse += TreeView_AfterCollapse;
@@ -30,13 +29,12 @@ internal sealed class FileTreeView : TreeView
     public string NodeFullPath(TreeNode Node)
     {
         string full_path = Node.FullPath;
-        for (int i = Nodes.Count - 1; i >= 0; i += -1)
+        for (int i = Nodes.Count - 1; i >= 0; i--)
         {
             if (full_path.Contains(Nodes[i].Name))
             {
-                string f = full_path.Replace(Nodes[i].Text, Nodes[i].Name);
-                full_path = f;
-                if (f.Length == 2)
+                full_path = full_path.Replace(Nodes[i].Text, Nodes[i].Name);
+                if (full_path.Length == 2)
                 {
                     return full_path + Path.DirectorySeparatorChar;
                 }
@@ -50,13 +48,12 @@ internal sealed class FileTreeView : TreeView
         if (SelectedNode != null)
         {
             string full_path = SelectedNode.FullPath;
-            for (int i = Nodes.Count - 1; i >= 0; i += -1)
+            for (int i = Nodes.Count - 1; i >= 0; i--)
             {
                 if (full_path.Contains(Nodes[i].Name))
                 {
-                    string f = full_path.Replace(Nodes[i].Text, Nodes[i].Name);
-                    full_path = f;
-                    if (f.Length == 2)
+                    full_path = full_path.Replace(Nodes[i].Text, Nodes[i].Name);
+                    if (full_path.Length == 2)
                     {
                         return full_path + Path.DirectorySeparatorChar;
                     }
@@ -131,7 +128,7 @@ internal sealed class FileTreeView : TreeView
             }
             else
             {
-                for (int j = 0, loopTo = sDirs.Length - 1; j <= loopTo; j++)
+                for (int j = 0; j < sDirs.Length; j++)
                 {
                     try
                     {
